@@ -4,7 +4,6 @@ using System.Linq;
 using System;
 using System.Timers;
 using UnityEngine;
-using Community.CsharpSqlite.SQLiteClient;
 using System.Runtime.CompilerServices;
 
 namespace DAO

@@ -6,8 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Linq;
 
 using UnityEngine;
-using UnityEngine.UI;
-using Community.CsharpSqlite.SQLiteClient;
 
 namespace DAO {
 	public class Video_instrument_tactic : DAOData

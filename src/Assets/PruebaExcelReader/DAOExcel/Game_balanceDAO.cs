@@ -1,6 +1,5 @@
 using UnityEngine; using Community.CsharpSqlite; using System.Data; using System.Collections; using System.Collections.Generic; using System;
 using System.Linq;
-using Community.CsharpSqlite.SQLiteClient;
 
 namespace DAO{
 	public class Game_balanceDAO{

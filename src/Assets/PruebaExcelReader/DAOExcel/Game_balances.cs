@@ -1,5 +1,4 @@
 using DAO; using System.Collections; using System.Collections.Generic; using System;
-using Community.CsharpSqlite.SQLiteClient;
 
 //Classe que no hace persistent, nomes se utilitza com colecció de la classe DAO Game_balance
 namespace DAO{

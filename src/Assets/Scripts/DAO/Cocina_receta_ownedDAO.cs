@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using com.ootii.Messages;
 using System.Linq;
 using System;
 namespace DAO

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using UnityEngine.SceneManagement;
 using System;
 using UnityEngine;
 #if UNITY_EDITOR || UNITY_STANDALONE

@@ -4,7 +4,6 @@ using UnityEngine;
 using System.Linq;
 using System.Text;
 using Community.CsharpSqlite;
-using Community.CsharpSqlite.SQLiteClient;
 
 namespace DAO
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Xml.Serialization;
 
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace DAO {
     public class Story:DAOData {

@@ -3,7 +3,6 @@
  using System.Linq;
  using System.Text;
  using UnityEngine;
- using UnityEngine.SceneManagement;
 
 namespace DAO {
 	public class Talent_tree_owned : DAOData {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Linq;
 using Community.CsharpSqlite;
-using Community.CsharpSqlite.SQLiteClient;
 using UnityEngine;
 
 namespace DAO{

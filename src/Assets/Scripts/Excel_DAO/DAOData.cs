@@ -5,6 +5,7 @@ using UnityEngine;
 public class DAOData {
 
 	public const char fieldSeparator = '\t';
+	public const char separator = fieldSeparator;
 	public DAOData(){
 	}
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using DataBase;
 
 
 public class Moral_system_actions_data:DAOData{

@@ -3,8 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using DAO;
-using Community.CsharpSqlite.SQLiteClient;
-using Lannora;
 
 namespace DAO
 {

@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using DAO;
-using Lannora;
 
 
 namespace DAO

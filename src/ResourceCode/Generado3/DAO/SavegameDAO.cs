@@ -1,6 +1,5 @@
 using System;
 using Community.CsharpSqlite;
-using Community.CsharpSqlite.SQLiteClient;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using DAO;
 
-using Utils;
 
 namespace DAO {
 public class Socialmedia_publish_data : DAOData

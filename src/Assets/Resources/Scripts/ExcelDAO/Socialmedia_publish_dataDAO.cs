@@ -1,7 +1,6 @@
 using UnityEngine; 
 using System;
 using DAO;
-using Utils;
 using System.Collections.Generic;
 using System.Linq;
 

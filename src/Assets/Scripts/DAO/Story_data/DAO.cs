@@ -6,7 +6,6 @@ using System;
 using System.Xml.Serialization;
 
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace DAO {
     public class Story_dataDAO {

@@ -1,15 +1,8 @@
 using System;
 using System.Text;
 using UnityEngine;
-using UnityEngine.UI;
 using System.Collections.Generic;
 using System.Linq;
-using Mono.Data.Sqlite;
-using Community.CsharpSqlite.SQLiteClient;
-using SimpleHttp;
-using Newtonsoft;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace DAO
 {   

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using DAO;
-using Community.CsharpSqlite.Examples;
-using Data;
 
 /// ------------------------------------------ 
 /// DAO (Data Access Object)

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using UnityEngine;
 using DAO;
-using Community.CsharpSqlite.Examples;
-using Data;
 
 
 /// ------------------------------------------ 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UnityEngine.Events;
 namespace DAO
 {
 	public class Comment_report_dataDAO

@@ -1,5 +1,4 @@
 using Community.CsharpSqlite;
-using Community.CsharpSqlite.SQLite;
 using System;
 using System.Collections.Generic;
 using System.Linq;

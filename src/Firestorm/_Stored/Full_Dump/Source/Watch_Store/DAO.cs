@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Core;
 using System.Linq;
 
 

@@ -1,4 +1,3 @@
-using DAO_Manager; 
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -85,11 +84,11 @@ namespace DAO
 
 		//OPERACIONES SOBRE EL DAO
 		public void Save() {
-			DAO_Manager.DAOExcel.Decoration_item.save(this);
+			DAOExcel.Decoration_item.save(this);
 		}	
 
 		public void Delete() {
-			DAO_Manager.DAOExcel.Decoration_item.Delete(this);
+			DAOExcel.Decoration_item.Delete(this);
 		}
 
 		public override bool parseData(string tsv, int[]traductor, int numberOfFields ){

@@ -1,4 +1,3 @@
-using DAO_Manager;
 using System;
 using System.Collections.Generic;
 

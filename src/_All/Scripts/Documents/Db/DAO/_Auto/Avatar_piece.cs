@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Community.CsharpSqlite;
-using Community.CsharpSqlite.SQLiteClient;
 using UnityEngine;
 using System.Text;
 
