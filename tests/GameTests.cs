@@ -25,6 +25,7 @@ public class GameTests : IDisposable
 	{
 		NewGame();
 		Assert.Equal(1, loads);
+		Assert.False(SaveGameDataManagerInterface.lastSlotWasSQLite);
 		Assert.Equal("Youtuber", DAOExcel.Youtuber.getByid(1L).Name);
 		Assert.Equal(1L, DAOExcel.Channel.getById_youtuber(1L).Id);
 		Assert.Single(DAOExcel.Savegame.fill());
