@@ -46,10 +46,6 @@ namespace Community.CsharpSqlite
 			{
 				ppStmt = new Vdbe { stmt = stmt };
 			}
-			else
-			{
-				stmt.Dispose();
-			}
 			return rc;
 		}
 
