@@ -391,7 +391,7 @@ public class Cocina_receta_defaultDAO {
     } else if (comp != null) {
       ListaData.Sort (comp);
     }
-    if (limit > 1 && limit < ListaData.Count) {
+    if (limit >= 1 && limit < ListaData.Count) {
       ListaData.RemoveRange (limit, ListaData.Count - limit);
     }
     return ListaData;
