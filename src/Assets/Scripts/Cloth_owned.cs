@@ -100,7 +100,7 @@ namespace DAO {
 			}else if(comp != null){
 				ldata.Sort(comp);
 			}
-			if(limit > 1 && limit < ldata.Count) ldata.RemoveRange(limit,ldata.Count-limit );
+			if(limit > 0 && limit < ldata.Count) ldata.RemoveRange(limit,ldata.Count-limit );
 			return ldata;
 		}
 
