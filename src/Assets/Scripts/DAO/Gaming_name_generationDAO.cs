@@ -120,7 +120,7 @@ namespace DAO
 			}
 			else if(comp != null) retorno.Sort(comp);
 			
-			if(limit > 1 && limit < retorno.Count)
+			if(limit > 0 && limit < retorno.Count)
 			{
 				retorno.RemoveRange(limit, retorno.Count - limit);
 			}
