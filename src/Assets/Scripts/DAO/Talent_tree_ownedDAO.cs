@@ -106,7 +106,7 @@ public class Talent_tree_ownedDAO {
     	else if (comp != null)
     		l.Sort (comp);
     	
-    	if (limit > 1 && limit < l.Count)
+    	if (limit >= 1 && limit < l.Count)
     		l.RemoveRange (limit, l.Count - limit);
     	return l;		
     }
