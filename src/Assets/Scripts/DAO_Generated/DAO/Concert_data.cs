@@ -467,7 +467,7 @@ namespace DAO
 				returnList.Sort(comp);
 
 			//	Limitamos
-			if(limit > 1 && limit < returnList.Count)
+			if(limit > 0 && limit < returnList.Count)
 				returnList.RemoveRange(limit , returnList.Count-limit);
 
 			return returnList;
