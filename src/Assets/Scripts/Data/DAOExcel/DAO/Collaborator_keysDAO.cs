@@ -135,7 +135,7 @@ namespace DAO{
 			} else if (comp != null) {
 				datosR.Sort (comp);
 			}
-			if (limit > 1 && limit < datosR.Count) {
+			if (limit > 0 && limit < datosR.Count) {
 				datosR.RemoveRange (limit, datosR.Count - limit);
 			}
 			return datosR;
