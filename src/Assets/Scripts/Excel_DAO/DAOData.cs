@@ -1,4 +1,5 @@
 using DAO;
+using System.Globalization;
 using UnityEngine;
 
 // Esta clase es genérica para todos y no es necesario cambiar esta clase
@@ -38,7 +39,7 @@ public class DAOData {
 
 	public float parsefloat(string data){
 		float v;
-		if (float.TryParse (data, out v)) {
+		if (float.TryParse (data, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out v)) {
 			return v;
 		}
 		return 0;
