@@ -104,7 +104,7 @@ public class MissionDAO{
             tmpList.Shuffle();
         else if (comp!=null)
             tmpList.Sort(comp);
-        if (limit>1 && limit<tmpList.Count)
+        if (limit>0 && limit<tmpList.Count)
             tmpList.RemoveRange(limit, tmpList.Count-limit);
         return tmpList;
     }
