@@ -223,7 +223,7 @@ public class Moral_system_dataDAO{
             tmpList.Shuffle();
         else if (comp!=null)
             tmpList.Sort(comp);
-        if (limit>1 && limit<tmpList.Count)
+        if (limit>=1 && limit<tmpList.Count)
             tmpList.RemoveRange(limit, tmpList.Count-limit);
         return tmpList;
     }
