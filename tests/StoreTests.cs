@@ -73,6 +73,7 @@ public class StoreTests
 		// filtrado, ordenado y limitado
 		List<Action_card_owned> top = store.FillData(o => o.Id_card > 10L, (x, y) => y.Id_card.CompareTo(x.Id_card), 2);
 		Assert.Equal(new long[] { 50, 40 }, top.Select(o => o.Id_card));
+		Assert.Equal(50L, Assert.Single(store.FillData(o => o.Id_card > 10L, (x, y) => y.Id_card.CompareTo(x.Id_card), 1)).Id_card);
 		// barajado: las mismas filas
 		List<Action_card_owned> shuffled = store.FillData(null, null, -1, true);
 		Assert.Equal(store.fill().OrderBy(o => o.Id), shuffled.OrderBy(o => o.Id));

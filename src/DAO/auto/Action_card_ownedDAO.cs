@@ -110,7 +110,7 @@ namespace DAO {
             } else if (comp != null) {
                 lista.Sort(comp);
             }
-            if (limit>1) {
+            if (limit>0) {
                 if (limit < lista.Count) {
                     lista.RemoveRange(limit, lista.Count - limit);
                 }
