@@ -99,7 +99,7 @@ namespace DAO
 	        else if (comp != null)
 	            _dataList.Sort(comp);
 
-	        if (limit > 1 && limit < _dataList.Count)
+	        if (limit > 0 && limit < _dataList.Count)
 	            _dataList.RemoveRange(limit, _dataList.Count - limit);
 
 	        return _dataList; 
