@@ -104,7 +104,7 @@ namespace DAO
       {
         retval.Sort(comp);
       }
-      if(limit > 1 && limit < retval.Count){
+      if(limit >= 1 && limit < retval.Count){
         retval.RemoveRange(limit, retval.Count-limit);
       }
       return retval;
