@@ -99,7 +99,7 @@ namespace DAO
 				ret.Shuffle();
 			else if(comp!=null)
 				ret.Sort(comp);
-			if (limit > 1 && limit < ret.Count)
+			if (limit > 0 && limit < ret.Count)
 				ret.RemoveRange(limit, ret.Count - limit);
 			return ret;
 		}
