@@ -104,7 +104,7 @@ namespace DAO
             }
             if (isShuffle) lista.Shuffle();
             else if (comp != null) lista.Sort(comp);
-            if (limit > 1 && limit < lista.Count) lista.RemoveRange(limit, lista.Count - limit);
+            if (limit > 0 && limit < lista.Count) lista.RemoveRange(limit, lista.Count - limit);
             return lista;
         }
 
