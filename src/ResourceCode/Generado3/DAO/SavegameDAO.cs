@@ -578,7 +578,7 @@ public List<Savegame> FillData(Predicate<Savegame> pred, Comparison<Savegame> co
 		resultado.Sort (comp);
 
 	// Quedarse con lo necesario
-	if (limit > 1 && limit < resultado.Count)
+	if (limit > 0 && limit < resultado.Count)
 		resultado.RemoveRange (limit, resultado.Count - limit);
 
 	return resultado;
