@@ -110,7 +110,7 @@ namespace DAO {
 				resultList.Sort(comp);
 			}
 
-			if (limit > 1 && limit < resultList.Count) {
+			if (limit > 0 && limit < resultList.Count) {
 				resultList.RemoveRange(limit, resultList.Count - limit);
 			}
 
