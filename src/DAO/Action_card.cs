@@ -158,52 +158,52 @@ namespace DAO {
             int i = 0;
     
             if (traductor[i]>=0)
-                _Id = (long)(parselong(tabla[traductor[i]]));
+                _Id = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Title = (string)(parsestring(tabla[traductor[i]]));
+                _Title = parsestring(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Channel_type = (long)(parselong(tabla[traductor[i]]));
+                _Channel_type = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Section = (long)(parselong(tabla[traductor[i]]));
+                _Section = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Target_age = (long)(parselong(tabla[traductor[i]]));
+                _Target_age = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Target_gender = (long)(parselong(tabla[traductor[i]]));
+                _Target_gender = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Target_tone = (long)(parselong(tabla[traductor[i]]));
+                _Target_tone = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Target_style = (long)(parselong(tabla[traductor[i]]));
+                _Target_style = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Skill = (long)(parselong(tabla[traductor[i]]));
+                _Skill = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Skill_points = (long)(parselong(tabla[traductor[i]]));
+                _Skill_points = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Skill2 = (long)(parselong(tabla[traductor[i]]));
+                _Skill2 = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Skill2_points = (long)(parselong(tabla[traductor[i]]));
+                _Skill2_points = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Energy_cost = (long)(parselong(tabla[traductor[i]]));
+                _Energy_cost = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Min_level = (long)(parselong(tabla[traductor[i]]));
+                _Min_level = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Copyright = (long)(parselong(tabla[traductor[i]]));
+                _Copyright = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Personality_cost = (long)(parselong(tabla[traductor[i]]));
+                _Personality_cost = parselong(tabla[traductor[i]]);
             i++;
             
             return true;

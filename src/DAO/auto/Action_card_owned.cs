@@ -99,19 +99,19 @@ namespace DAO {
             int i = 0;
     
             if (traductor[i]>=0)
-                _Id = (long)(parselong(tabla[traductor[i]]));
+                _Id = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Id_card = (long)(parselong(tabla[traductor[i]]));
+                _Id_card = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Id_savegame = (long)(parselong(tabla[traductor[i]]));
+                _Id_savegame = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Card_read = (long)(parselong(tabla[traductor[i]]));
+                _Card_read = parselong(tabla[traductor[i]]);
             i++;
             if (traductor[i]>=0)
-                _Active = (long)(parselong(tabla[traductor[i]]));
+                _Active = parselong(tabla[traductor[i]]);
             i++;
             
             return true;

@@ -176,8 +176,8 @@ namespace DAO
        //autoincrement pk support
       if(this._Id == 0){
         this._Id = au++;
-      }else if( (long) this._Id >= au ){
-        au = (long) this._Id+1;
+      }else if( this._Id >= au ){
+        au = this._Id+1;
       }
       return au;
     }
