@@ -2922,8 +2922,7 @@ public static class DAOExcel
 	}
 	public static string getDefaultDinData()
 	{
-		string filedata = Resources.Load<TextAsset>("datos_din").text;
-		return filedata;
+		return Resources.Load<TextAsset>("datos_din").text;
 	}
 
 	private static void loadDinData(string data)
@@ -2994,9 +2993,7 @@ public static class DAOExcel
 	/// </summary>
 	public static string getSaveGameData()
 	{
-		CDAOList lista = getDAOListByReadOnly(false);
-		string datos = lista.formatData();
-		return datos;
+		return getDAOListByReadOnly(false).formatData();
 	}
 
 	/// <summary>
