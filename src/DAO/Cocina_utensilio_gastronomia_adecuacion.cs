@@ -61,20 +61,20 @@ namespace DAO
                 Debug.Log("<color=yellow>Wrong parse data Cocina_utensilio_gastronomia_adecuacion " + tsvcampos.Length + " " + numberOfFields + "</color>");
                 return false;
             }
-            var titrador =0;
+            var indice =0;
 
-			if (traductor[titrador]>=0)
-            	_Id = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Id_familia = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Id_gastronomia = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Adecuacion = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
+			if (traductor[indice]>=0)
+            	_Id = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Id_familia = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Id_gastronomia = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Adecuacion = parselong(tsvcampos[traductor[indice]]);
+			indice++;
 
 
             return true;

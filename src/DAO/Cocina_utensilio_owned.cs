@@ -72,23 +72,23 @@ namespace DAO
                 Debug.Log("<color=yellow>Wrong parse data Cocina_utensilio_owned " + tsvcampos.Length + " " + numberOfFields + "</color>");
                 return false;
             }
-            var titrador =0;
+            var indice =0;
 
-			if (traductor[titrador]>=0)
-            	_Id = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Id_utensilio = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Purchase_state = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Id_savegame = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
-			if (traductor[titrador]>=0)
-            	_Id_group = parselong(tsvcampos[traductor[titrador]]);
-			titrador++;
+			if (traductor[indice]>=0)
+            	_Id = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Id_utensilio = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Purchase_state = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Id_savegame = parselong(tsvcampos[traductor[indice]]);
+			indice++;
+			if (traductor[indice]>=0)
+            	_Id_group = parselong(tsvcampos[traductor[indice]]);
+			indice++;
 
 
             return true;

@@ -84,7 +84,7 @@ namespace DAO
 		
 		public List<long> GetIdsList(Predicate<Video_editor_effects> pred){
 		
-			List<long> fenvavia = new List<long>();
+			List<long> listaIds = new List<long>();
 		
 			fill();
 			List<Video_editor_effects> resultados;
@@ -94,9 +94,9 @@ namespace DAO
 				resultados = listaDatos.FindAll(pred);
 			
 			foreach(Video_editor_effects o in resultados)
-				fenvavia.Add(o.Id);
+				listaIds.Add(o.Id);
 			
-			return fenvavia;
+			return listaIds;
 			
 		}
 		

@@ -84,7 +84,7 @@ namespace DAO
 		
 		public List<long> GetIdsList(Predicate<Video_instrument_tactic> pred){
 		
-			List<long> fenvavia = new List<long>();
+			List<long> listaIds = new List<long>();
 		
 			fill();
 			List<Video_instrument_tactic> resultados;
@@ -94,9 +94,9 @@ namespace DAO
 				resultados = listaDatos.FindAll(pred);
 			
 			foreach(Video_instrument_tactic o in resultados)
-				fenvavia.Add(o.Id);
+				listaIds.Add(o.Id);
 			
-			return fenvavia;
+			return listaIds;
 			
 		}
 		

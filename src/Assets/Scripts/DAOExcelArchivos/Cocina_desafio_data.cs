@@ -98,39 +98,39 @@ public long Puntuacion_a_superar { get { return _Puntuacion_a_superar; } set { _
 			/// </summary>
 		    public override bool parseData(string tsv, int[] traductor, int numberOfFields)
 		    {
-		        string[] daut = tsv.Split('\t');
+		        string[] campos_ = tsv.Split('\t');
 
-				if (daut.Length < numberOfFields)
+				if (campos_.Length < numberOfFields)
 				{
-					Debug.Log("<color=yellow>Wrong parse data Cocina_desafio_data " + daut.Length + " " + numberOfFields + "</color>");
+					Debug.Log("<color=yellow>Wrong parse data Cocina_desafio_data " + campos_.Length + " " + numberOfFields + "</color>");
 		        	return false;
 				}
 		        int index = 0;
-		        if(traductor[index]>=0) _Id = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Id = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Jugadores = parsestring(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Jugadores = parsestring(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Platos = parsestring(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Platos = parsestring(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Tema_del_dia = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Tema_del_dia = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Dificultad = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Dificultad = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Paciencia_tipo = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Paciencia_tipo = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Puntuacion = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Puntuacion = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Grabar_video = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Grabar_video = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Id_organizador = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Id_organizador = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Fecha_creacion = parsefloat(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Fecha_creacion = parsefloat(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Combo = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Combo = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Refresco = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Refresco = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Puntuacion_a_superar = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Puntuacion_a_superar = parselong(campos_[traductor[index]]);
 				index++;
 		        return true;
 			}

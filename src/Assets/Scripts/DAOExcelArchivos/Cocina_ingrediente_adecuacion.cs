@@ -62,21 +62,21 @@ public long Adecuacion { get { return _Adecuacion; }}
 			/// </summary>
 		    public override bool parseData(string tsv, int[] traductor, int numberOfFields)
 		    {
-		        string[] daut = tsv.Split('\t');
+		        string[] campos_ = tsv.Split('\t');
 
-				if (daut.Length < numberOfFields)
+				if (campos_.Length < numberOfFields)
 				{
-					Debug.Log("<color=yellow>Wrong parse data Cocina_ingrediente_adecuacion " + daut.Length + " " + numberOfFields + "</color>");
+					Debug.Log("<color=yellow>Wrong parse data Cocina_ingrediente_adecuacion " + campos_.Length + " " + numberOfFields + "</color>");
 		        	return false;
 				}
 		        int index = 0;
-		        if(traductor[index]>=0) _Id = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Id = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Id_familia1 = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Id_familia1 = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Id_familia2 = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Id_familia2 = parselong(campos_[traductor[index]]);
 				index++;
-		        if(traductor[index]>=0) _Adecuacion = parselong(daut[traductor[index]]);
+		        if(traductor[index]>=0) _Adecuacion = parselong(campos_[traductor[index]]);
 				index++;
 		        return true;
 			}

@@ -5583,7 +5583,7 @@ public static class DAOExcel
 			List<DAOData> currentTable = null;
 			string currentTableName = null;
 			string[] linesData = data.Split("\n".ToCharArray());
-			int versionFile = 0;
+			int numberOfFields = 0;
 			int numLine = 0;
 			int[] traductorLayout = new int[100];
 			bool readingTranslator = false;
@@ -5610,7 +5610,7 @@ public static class DAOExcel
 						DAOData newel = getObjectTable(currentTableName);
 						if(newel != null)
 						{
-							if(newel.parseData(linea,traductorLayout,versionFile))
+							if(newel.parseData(linea,traductorLayout,numberOfFields))
 							{
 								currentTable.Add(newel);
 							}
@@ -5621,7 +5621,7 @@ public static class DAOExcel
 						DAOData newel = getObjectTable(currentTableName);
 						if(newel != null)
 						{
-							versionFile = newel.fillTraductor(linea,traductorLayout);
+							numberOfFields = newel.fillTraductor(linea,traductorLayout);
 						}
 					}
 					readingTranslator = false;
